@@ -1,0 +1,30 @@
+namespace Revit2RaaS
+{
+	/// <summary>Various settings of the exposure Control.</summary>
+	public class ExposureSetting
+	{
+		private double m_exposureValue;
+
+		private double m_hightlights;
+
+		private double m_midtones;
+
+		private double m_shadows;
+
+		private double m_whitepoint;
+
+		private double m_saturation;
+
+		public double ExposureValue => m_exposureValue;
+
+		public double Highlights => m_hightlights;
+
+		public double MidTones => m_midtones;
+
+		public double Shadows => m_shadows;
+
+		public double WhitePoint => m_whitepoint;
+
+		public double Saturation => m_saturation;
+	}
+}
