@@ -1,3 +1,9 @@
+using StdBaseFo = std.fo;
+using StdBaseEq = std.eq;
+using BufferLa = std.la;
+using BufferMu = std.mu;
+using NativeStringData = std.NativeStringData;
+
 internal partial class Module1 {
     /// <summary>
     /// Writes type as a raw int into the first four bytes and returns a itself, so the call can be

@@ -42,31 +42,31 @@ internal partial class Module1
     internal static int StateFlags;
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe FileVersionNumbers* eim(FileVersionNumbers* p0, int p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe PartitionId* ein(PartitionId* p0, PartitionId* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eio(LinkLoadResult* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eip(TransactionIdentity* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe TransactionIdentity* eiq(TransactionIdentity* p0, TransactionIdentity* p1);
@@ -105,7 +105,7 @@ internal partial class Module1
     public static extern unsafe DBView* eiy(AObject* p0, DBView* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe LinkLoadResult* eiz(LinkLoadResult* p0, LinkLoadResult* p1);
@@ -124,19 +124,19 @@ internal partial class Module1
     public static extern unsafe void ejc(std.mu* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AProperty* ejd(AProperties* p0, AString* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eje(TreeNodeAllocator.info* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe TreeNodeAllocator.info* ejf(TreeNodeAllocator.info* p0, TreeNodeAllocator.info* p1);
@@ -147,109 +147,109 @@ internal partial class Module1
     public static extern unsafe std._Iterator_base_aux* ejg(std._Iterator_base_aux* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe double* ejh(APropertyDouble1* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe RenderingAsset* eji(GRenderSettings* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ViewDisplayMgr* ejj(DBView* p0, TempOrPerm p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe GRenderSettings* ejk(ViewDisplayMgr* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ejl(Trf4* p0, Trf4* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ejm(Trf* p0, Trf* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Trf4* ejn(Trf4* p0, TrfType p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Trf* ejo(Trf* p0, TrfType p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ResourceId* ejp(ResourceId* p0, ResourceId* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ejq(HostOrLinkElementId* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe HostOrLinkElementId* ejr(HostOrLinkElementId* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ForeignElemRef* ejs(ForeignElemRef* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AString* ejt(AString* p0, AString* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe XYZ* eju(XYZ* p0, XYZ* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe CoreId* ejv(CoreId* p0, CoreId* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Element* ejw(ADocument* p0, ElementId p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ejx(ResourceId* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AString* ejt(AString* p0, sbyte* p1);
@@ -260,31 +260,31 @@ internal partial class Module1
     public static extern unsafe void ejy(ReferenceCount* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ElementId* ejz(ElementId* p0, int p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eka(AString* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void delete(void* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ekb(ViewSheetSetData* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int ekc(ATL.zp* p0, char* p1);
@@ -315,7 +315,7 @@ internal partial class Module1
     public static extern unsafe void eki(crs.bq* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe crs.bo* ekj(ge* p0);
@@ -455,7 +455,7 @@ internal partial class Module1
     public static extern unsafe std.out_of_range* ehz(std.out_of_range* p0, std.NativeStringData* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe TreeNodeAllocator.info* ejf(TreeNodeAllocator.info* p0);
@@ -466,25 +466,25 @@ internal partial class Module1
     public static extern unsafe void eln(std._Iterator_base_aux* p0, std._Container_base_aux* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.NativeStringData* elo(std.NativeStringData* p0, sbyte* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.exception* elp(std.exception* p0, std.exception* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void elq(std.exception* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void elr(std.NativeStringData* p0);
@@ -495,7 +495,25 @@ internal partial class Module1
     public static extern unsafe std.length_error* dof(std.length_error* p0, std.NativeStringData* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern unsafe std.adh._Node* dny(std.abd* p0, int* p1);
+
+
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void dou(std.abd.const_iterator* p0);
+
+
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern unsafe void dot(std.abd.const_iterator* p0);
+
+
+    [DllImport("HostNative", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
@@ -506,7 +524,7 @@ internal partial class Module1
     public static extern unsafe std._Container_base_aux* els(std._Iterator_base_aux* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _invalid_parameter_noinfo();
@@ -531,25 +549,25 @@ internal partial class Module1
     public static extern unsafe void* @new(uint p0, void* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ViewSheetSetData* elv(ViewSheetSetData* p0, ADocument* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Viewport* elw(DBDrawing* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe DBView* elx(Viewport* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe crs.bo* ely(ADocument* p0);
@@ -560,13 +578,13 @@ internal partial class Module1
     public static extern unsafe int* elz(aeb* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ema(AString* p0, [MarshalAs(UnmanagedType.U1)] bool p1, [MarshalAs(UnmanagedType.U1)] bool p2, JournalCommentOutput p3);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ADocument* emc(MFCDoc* p0);
@@ -577,68 +595,68 @@ internal partial class Module1
     public static extern unsafe ATL.zp* emd(CDocument* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eme(acy* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ElementId* emf(DBView* p0, ElementId* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* __RTDynamicCast(void* p0, int p1, void* p2, void* p3, int p4);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern int __CxxQueryExceptionSize();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __CxxDetectRethrow(void* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool emg(ElementId* p0, ElementId* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AString* ejt(AString* p0, char* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int emh(ElementId* p0);
@@ -649,67 +667,67 @@ internal partial class Module1
     public static extern unsafe ElementId* makeInvalidElementId(ElementId* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe char* emi(AString* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AString* ejt(AString* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe RevitApplication* emj(MFCApp* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ControlledConstDocAccess* emk(ControlledConstDocAccess* p0, ADocument* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe HDC__* eml();
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void emm(RevitAPIEventArgs* p0, AObject* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void emn(RevitAPIEventArgs* p0, int p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void emo(RevitAPIEventArgs* p0, int p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void emp(RevitAPIPreEventArgs* p0, AObject* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void emq(RevitAPIPostEventArgs* p0, RevitAPIEventStatus.Enum p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Canvas* emr(MFCView* p0);
@@ -850,26 +868,26 @@ internal partial class Module1
     public static extern unsafe void enu(air* p0, ags* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool env(RevitAPIEventArgs* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Err enw(ViewPublishHelper* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe FileExportingEventArgs* enx(FileExportingEventArgs* p0, ADocument* p1, cc* p2, AString* p3, ImportExportFileFormat.Enum p4);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe FileExportedEventArgs* eny(FileExportedEventArgs* p0, RevitAPIEventStatus.Enum p1, ADocument* p2, AString* p3, ImportExportFileFormat.Enum p4);
@@ -880,91 +898,91 @@ internal partial class Module1
     public static extern unsafe void* enz(uint p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe MFCApp* revitGetApp();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe MFCView* eoa();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void convertDBDrawingListToDBViewList(ControlledConstDocAccess* p0, cc* p1, cc* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eob(ViewSheetSetData* p0, cc* p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eoc(ViewPublishHelper* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eod(ViewPublishHelper* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int eoe(IntfExporterSPD* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Err eof(ViewPublishHelper* p0, CPrintInfo* p1, Err p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Err eog(ViewPublishHelper* p0, CPrintInfo* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eoh(UseType p0, ADocument* p1, CPrintInfo* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eoi(ViewPublishHelper* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ViewPublishHelper* eoj(ViewPublishHelper* p0, ADocument* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe DbgWarnSuppressKey* getDbgWarnDontSuppress();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void dbgWarn(int p0, AString* p1, AString* p2, AString* p3, AString* p4, DbgWarnSeverity p5, DbgWarnSuppressKey p6, int p7, [MarshalAs(UnmanagedType.U1)] bool p8, AString* p9);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eok(void* p0);
@@ -975,31 +993,31 @@ internal partial class Module1
     public static extern unsafe void eol(void* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe CoreId* eom(CoreId* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint eon(CoreId* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AddInManager* getAddInManagerForWrite();
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eoo(AddInManager* p0, AString* p1, CoreId* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eop(CoreId* p0, AString* p1, AString* p2, AString* p3);
@@ -1020,7 +1038,7 @@ internal partial class Module1
     public static extern unsafe void eor(FieldLocation* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ColorId* eos(ColorId* p0, int p1);
@@ -1034,13 +1052,13 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe aah* eou(aah* p0, aah* p1);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.aqk* eov(std.aqk* p0, std.aqk* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* LocalFree(void* p0);
@@ -1051,68 +1069,68 @@ internal partial class Module1
     public static extern void _com_issue_error(int p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void VariantInit(tagVARIANT* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int InterlockedIncrement(int* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eow(ItfFilter* p0, AString* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eox(Outline* p0, c.ce* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eoy(Outline* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void eoz(SheetsType p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void epa([MarshalAs(UnmanagedType.U1)] bool p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe ProjectionMethodType epb(Viewer* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool epc(Viewer* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void epd(FileUtil.Split* p0);
@@ -1292,172 +1310,172 @@ internal partial class Module1
     public static extern unsafe void eqt(std.NativeStringData** p0, std.NativeStringData** p1, std.azt* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.NativeVectorData* equ(std.NativeVectorData* p0, std.NativeVectorData* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern _ldiv_t ldiv(int p0, int p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* realloc(void* p0, uint p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void exit(int p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe _iobuf* __iob_func();
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe sbyte* eqv(std.NativeStringData* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* malloc(uint p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Options* getOptionsForWrite();
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool eqw(Options* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void eqx();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eqy(UseType p0, CPrintInfo* p1, ADocument* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eqz(CPrintInfo* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe CPrintInfo* era(CPrintInfo* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int erb(GRenderSettings* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool erc(BoundedSpace* p0, int p1, int p2, c.dn* p3);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe double erd(DBView* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe double ere(Viewer* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void erf(DBView* p0, Trf* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe BoundedSpace* erg(Viewer* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void erh(BoundedSpace* p0, BoundedSpace* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eri(Viewer* p0, Outline* p1, BoundedSpace* p2, [MarshalAs(UnmanagedType.U1)] bool p3, [MarshalAs(UnmanagedType.U1)] bool p4);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool erj(DBView* p0, ObjectType p1, Outline* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe BoundedSpace* erk(BoundedSpace* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Viewer* erl(DBView* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe FileUtil.Split* erm(FileUtil.Split* p0, AString* p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3, int p4);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe IntfExporterSPD* ern(IntfExporterSPD* p0, InterfaceFileType p1, ADocument* p2);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe MFCDoc* ero(MFCApp* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void erp(std.NativeVectorData* p0);
@@ -1472,49 +1490,49 @@ internal partial class Module1
     public static extern unsafe aqi* err(aqi* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint ers(std.NativeStringData* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.NativeStringData* elo(std.NativeStringData* p0, std.NativeStringData* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* @new(uint p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Trf* ert(Trf* p0, double p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Trf* eru(Trf* p0, Err* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Outline* erv(Outline* p0, Outline* p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Outline* erv(Outline* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe AString* erw(AString* p0, AString* p1);
@@ -1525,7 +1543,7 @@ internal partial class Module1
     public static extern unsafe void* _getFiberPtrId();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _amsg_exit(int p0);
@@ -1536,97 +1554,97 @@ internal partial class Module1
     public static extern void __security_init_cookie();
 
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void Sleep(uint p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void erx(string p0, Exception p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void erx(string p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void ery();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void erz(Exception p0, Exception p1);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void esa(EventHandler p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _cexit();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* _encode_pointer(void* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* _decode_pointer(void* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void* _encoded_null();
 
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.locale.facet* esc(std.locale.facet* p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void esd(int p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void ese(int p0);
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void abort();
 
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void terminate();
