@@ -15,6 +15,16 @@ namespace Revit2RaaS
 
 		private double m_saturation;
 
+		public ExposureSetting(double exposureValue, double highlights, double midTones, double shadows, double whitePoint, double saturation)
+		{
+			m_exposureValue = exposureValue;
+			m_hightlights = highlights;
+			m_midtones = midTones;
+			m_shadows = shadows;
+			m_whitepoint = whitePoint;
+			m_saturation = saturation;
+		}
+
 		public double ExposureValue => m_exposureValue;
 
 		public double Highlights => m_hightlights;
