@@ -532,7 +532,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe std.abd.iterator* IncrementIterator(std.abd.iterator* a) {
-        dot((std.abd.const_iterator*)a);
+        dou((std.abd.const_iterator*)a);
         return a;
     }
 

@@ -72,10 +72,12 @@ internal partial class Module1
     public static extern unsafe TransactionIdentity* eiq(TransactionIdentity* p0, TransactionIdentity* p1);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.eq* eir(std.eq* p0, std.eq* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eis(std.eq* p0);
@@ -84,14 +86,17 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe CppValue* eit(CppValue* p0, CppValue* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eiu(std.fo* p0);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe jb* eiv(jb* p0);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eiw(jb* p0);
@@ -111,14 +116,17 @@ internal partial class Module1
     public static extern unsafe LinkLoadResult* eiz(LinkLoadResult* p0, LinkLoadResult* p1);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eja(std.la* p0);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.fo* ejb(std.fo* p0, std.fo* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ejc(std.mu* p0);
@@ -142,6 +150,7 @@ internal partial class Module1
     public static extern unsafe TreeNodeAllocator.info* ejf(TreeNodeAllocator.info* p0, TreeNodeAllocator.info* p1);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std._Iterator_base_aux* ejg(std._Iterator_base_aux* p0);
@@ -255,6 +264,7 @@ internal partial class Module1
     public static extern unsafe AString* ejt(AString* p0, sbyte* p1);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ejy(ReferenceCount* p0);
@@ -379,6 +389,7 @@ internal partial class Module1
     public static extern unsafe bool ekw(std.abf* p0, int* p1, int* p2);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ekx(std.adr* p0);
@@ -395,6 +406,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.adk* eky(std.adk* p0, std.adk* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ela(std.adx* p0, std.adh._Node* p1, uint p2);
@@ -407,6 +419,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.adv* elc(std.adv* p0, std.abd.iterator* p1, bool* p2);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe uint eld(std.adk* p0);
@@ -415,6 +428,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.adh._Node* ele(std.adx* p0, uint p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void elf(std.adx* p0, std.adh._Node* p1);
@@ -455,12 +469,13 @@ internal partial class Module1
     public static extern unsafe std.out_of_range* ehz(std.out_of_range* p0, std.NativeStringData* p1);
 
 
-    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("HostNative", EntryPoint = "ejf_construct", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe TreeNodeAllocator.info* ejf(TreeNodeAllocator.info* p0);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eln(std._Iterator_base_aux* p0, std._Container_base_aux* p1);
@@ -519,6 +534,7 @@ internal partial class Module1
     public static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std._Container_base_aux* els(std._Iterator_base_aux* p0);
@@ -530,11 +546,13 @@ internal partial class Module1
     public static extern void _invalid_parameter_noinfo();
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool elt(std._Iterator_base_aux* p0, std._Iterator_base_aux* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -799,10 +817,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void ene(ags* p0);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe FileExportingEventArgs* enf(aiq* p0);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe FileExportedEventArgs* eng(air* p0);
@@ -854,6 +874,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     public static extern unsafe bool enr(air* p0);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1064,6 +1085,7 @@ internal partial class Module1
     public static extern unsafe void* LocalFree(void* p0);
 
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern void _com_issue_error(int p0);
@@ -1140,6 +1162,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void epe(aqi* p0, aqi* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void epf(ek* p0);
@@ -1212,6 +1235,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe std.axx* epw(std.axx* p0, std.axx* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void epx(std.aza* p0);
@@ -1252,6 +1276,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eqf(std.ayc* p0, std.NativeStringData* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1261,10 +1286,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe Viewer* eqh(AObject* p0, Viewer* p1);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eqi(std.axb* p0, std.axb* p1, std.axb* p2);
 
+    [DllImport("HostNative", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe void eqj(std.ayb* p0, std.ayb* p1, std.ayb* p2);
