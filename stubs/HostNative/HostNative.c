@@ -220,17 +220,14 @@ void *ejd(void **props, void **name)
 }
 
 /* Hash tables and strings */
-void eqi(char *first, char *last, const void *value)
+static void fill(char *first, char *last, const void *value, size_t size)
 {
-    for (; first != last; first += 112)
-        memcpy(first, value, 112);
+    for (; first != last; first += size)
+        memcpy(first, value, size);
 }
 
-void eqj(char *first, char *last, const void *value)
-{
-    for (; first != last; first += 32)
-        memcpy(first, value, 32);
-}
+void eqi(char *first, char *last, const void *value) { fill(first, last, value, 112); }
+void eqj(char *first, char *last, const void *value) { fill(first, last, value, 32); }
 
 bool eqg(void *equal, void *a, void *b) { return same_string(word(a, 0), word(b, 0)); }
 
