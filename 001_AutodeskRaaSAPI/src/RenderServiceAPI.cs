@@ -315,9 +315,14 @@ namespace Autodesk.RaaS.API
             request.Timeout = 45 * 60 * 1000;
             request.Method = "POST";
             System.IO.Stream requestStream = request.GetRequestStream();
-            requestStream.Write(inputBytes, 0, inputBytes.Length);
-           
-            requestStream.Close();
+            try
+            {
+                requestStream.Write(inputBytes, 0, inputBytes.Length);
+            }
+            finally
+            {
+                requestStream.Close();
+            }
            
             HttpWebResponse response = null;
             System.IO.Stream responseStream = null;
@@ -374,9 +379,14 @@ namespace Autodesk.RaaS.API
             request.Timeout = 45 * 60 * 1000;
             request.Method = "POST";
             System.IO.Stream requestStream = request.GetRequestStream();
-            requestStream.Write(inputBytes, 0, inputBytes.Length);
-
-            requestStream.Close();
+            try
+            {
+                requestStream.Write(inputBytes, 0, inputBytes.Length);
+            }
+            finally
+            {
+                requestStream.Close();
+            }
 
             HttpWebResponse response = null;
             System.IO.Stream responseStream = null;
