@@ -1,12 +1,13 @@
 /*
  * libHostNative.so: a plain stand-in for the native functions that Module1's helpers
- * (002_Revit2RaaS/src/Module1.2.cs and Module1.3.cs) call. They belong to the CAD host, the C/C++
- * runtime and Win32, none of which can be had here. Each does the plain thing that its callers
- * show. An opaque object is one pointer-sized word at its start; a string is a word pointing to
- * NUL-terminated chars, or null for the empty string. The host's 32-bit layouts are kept as the
- * helpers write them: pointer slots 4 bytes apart (node links at 0, 4, 8, the key at 12, the
- * colour byte at 24, the is-nil byte at 25). What the real runtime turns into a C++ exception or
- * the end of the process is counted instead, and HostNativeCount gives the counts to tests.
+ * (002_Revit2RaaS/src/Module1.NativeHelpers.cs and Module1.VectorCopy.cs) call. They belong to the
+ * CAD host, the C/C++ runtime and Win32, none of which can be had here. Each does the plain thing
+ * that its callers show. An opaque object is one pointer-sized word at its start; a string is a
+ * word pointing to NUL-terminated chars, or null for the empty string. The host's 32-bit layouts
+ * are kept as the helpers write them: pointer slots 4 bytes apart (node links at 0, 4, 8, the key
+ * at 12, the colour byte at 24, the is-nil byte at 25). What the real runtime turns into a C++
+ * exception or the end of the process is counted instead, and HostNativeCount gives the counts to
+ * tests.
  * The two overloads of ejf can't share one C symbol: the one-argument one is ejf_construct.
  */
 #include <stdbool.h>
