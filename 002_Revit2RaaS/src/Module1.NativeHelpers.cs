@@ -1,7 +1,3 @@
-using StdBaseFo = std.fo;
-using StdBaseEq = std.eq;
-using BufferLa = std.la;
-using BufferMu = std.mu;
 using NativeStringData = std.NativeStringData;
 
 internal partial class Module1 {
@@ -16,31 +12,31 @@ internal partial class Module1 {
 
     /// <summary>
     /// CrsHandleBm and CrsHandleBn are handled the same way. Both release through eiu on their
-    /// StdBaseFo view, and both assign through ejb further down.
+    /// std.fo view, and both assign through ejb further down.
     /// </summary>
     internal static unsafe void ReleaseBm(CrsHandleBm* a) {
-        eiu((StdBaseFo*)a);
+        eiu((std.fo*)a);
     }
 
     internal static unsafe void ReleaseBn(CrsHandleBn* a) {
-        eiu((StdBaseFo*)a);
+        eiu((std.fo*)a);
     }
 
     /// <summary>
-    /// CrsHandleBo and CrsHandleBq both assign through eir on their StdBaseEq view. Bq is released
+    /// CrsHandleBo and CrsHandleBq both assign through eir on their std.eq view. Bq is released
     /// through eis on that same view.
     /// </summary>
     internal static unsafe CrsHandleBo* AssignBo(CrsHandleBo* a, CrsHandleBo* b) {
-        eir((StdBaseEq*)a, (StdBaseEq*)b);
+        eir((std.eq*)a, (std.eq*)b);
         return a;
     }
 
     internal static unsafe void ReleaseBq(CrsHandleBq* a) {
-        eis((StdBaseEq*)a);
+        eis((std.eq*)a);
     }
 
     internal static unsafe CrsHandleBq* AssignBq(CrsHandleBq* a, CrsHandleBq* b) {
-        eir((StdBaseEq*)a, (StdBaseEq*)b);
+        eir((std.eq*)a, (std.eq*)b);
         return a;
     }
 
@@ -233,7 +229,7 @@ internal partial class Module1 {
     /// other bits are ignored. The pointer is returned either way, so after a freeing call it must
     /// not be dereferenced.
     /// </summary>
-    internal static unsafe void* DestroyLaBuffer(BufferLa* a, uint flags) {
+    internal static unsafe void* DestroyLaBuffer(std.la* a, uint flags) {
         eja(a);
         if ((flags & 1u) != 0u) {
             delete((void*)a);
@@ -245,7 +241,7 @@ internal partial class Module1 {
     /// Follows the same delete-on-bit-0 pattern as DestroyLaBuffer, with ejc doing the per-object
     /// work.
     /// </summary>
-    internal static unsafe void* DestroyMuBuffer(BufferMu* a, uint flags) {
+    internal static unsafe void* DestroyMuBuffer(std.mu* a, uint flags) {
         ejc(a);
         if ((flags & 1u) != 0u) {
             delete((void*)a);
@@ -254,12 +250,12 @@ internal partial class Module1 {
     }
 
     internal static unsafe CrsHandleBm* AssignBm(CrsHandleBm* a, CrsHandleBm* b) {
-        ejb((StdBaseFo*)a, (StdBaseFo*)b);
+        ejb((std.fo*)a, (std.fo*)b);
         return a;
     }
 
     internal static unsafe CrsHandleBn* AssignBn(CrsHandleBn* a, CrsHandleBn* b) {
-        ejb((StdBaseFo*)a, (StdBaseFo*)b);
+        ejb((std.fo*)a, (std.fo*)b);
         return a;
     }
 
