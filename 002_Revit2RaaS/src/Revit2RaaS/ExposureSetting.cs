@@ -5,7 +5,7 @@ namespace Revit2RaaS
 	{
 		private double m_exposureValue;
 
-		private double m_hightlights;
+		private double m_highlights;
 
 		private double m_midtones;
 
@@ -18,7 +18,7 @@ namespace Revit2RaaS
 		public ExposureSetting(double exposureValue, double highlights, double midTones, double shadows, double whitePoint, double saturation)
 		{
 			m_exposureValue = exposureValue;
-			m_hightlights = highlights;
+			m_highlights = highlights;
 			m_midtones = midTones;
 			m_shadows = shadows;
 			m_whitepoint = whitePoint;
@@ -27,7 +27,7 @@ namespace Revit2RaaS
 
 		public double ExposureValue => m_exposureValue;
 
-		public double Highlights => m_hightlights;
+		public double Highlights => m_highlights;
 
 		public double MidTones => m_midtones;
 
