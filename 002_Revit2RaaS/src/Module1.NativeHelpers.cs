@@ -232,9 +232,9 @@ internal partial class Module1 {
     internal static unsafe void* DestroyLaBuffer(std.la* a, uint flags) {
         eja(a);
         if ((flags & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     /// <summary>
@@ -244,9 +244,9 @@ internal partial class Module1 {
     internal static unsafe void* DestroyMuBuffer(std.mu* a, uint flags) {
         ejc(a);
         if ((flags & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static unsafe CrsHandleBm* AssignBm(CrsHandleBm* a, CrsHandleBm* b) {
@@ -865,9 +865,9 @@ internal partial class Module1 {
     internal static unsafe void* DestroyAybBuffer(std.ayb* a, uint flags) {
         elr((NativeStringData*)a);
         if ((flags & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     /// <summary>
@@ -919,9 +919,9 @@ internal partial class Module1 {
     /// SetAzsFlag, is then cleared.
     /// </summary>
     internal static unsafe void RehashAzsBuckets(azs* a, uint numBuckets) {
-        float buckets = (float)numBuckets;
-        *(uint*)((nint)a + 4) = (uint)((double)(*(float*)((nint)a + 12)) * (double)buckets);
-        *(uint*)((nint)a + 8) = (uint)((double)(*(float*)((nint)a + 16)) * (double)buckets);
+        float buckets = numBuckets;
+        *(uint*)((nint)a + 4) = (uint)((double)(*(float*)((nint)a + 12)) * buckets);
+        *(uint*)((nint)a + 8) = (uint)((double)(*(float*)((nint)a + 16)) * buckets);
         *(sbyte*)((nint)a + 20) = 0;
     }
 
